@@ -100,6 +100,9 @@ public class Constants
         PREMIUM
     }
 
+    public const string SYMBOL_PLUS = "+";
+    public const string SYMBOL_MINUS = "-";
+
     public const string IAP_BR_PREFIX = "br_";
 
     public const string IAP_NO_ADS = "lh_no_ads"; // Compra sem anúncios  

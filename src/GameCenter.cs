@@ -108,7 +108,7 @@ public class GameCenter : MonoBehaviour {
 	
 	public void CheckAchievement(GameCenterAchievementData achievData)
 	{
-		
+		achievDataDict[achievData._achievID] = achievData;
 	}
 	
 	

@@ -1,0 +1,62 @@
+using System.Collections.Generic;
+using UnityEngine;
+using Xunit;
+
+public class GameCenterTests
+{
+	readonly GameCenter gameCenter;
+	readonly SpriteText message;
+
+	// The scene's "PopUpManager" and "GameCenter" objects, as the example makes them.
+	public GameCenterTests()
+	{
+		GameObject earlier = GameObject.Find("PopUpManager");
+		if (earlier != null)
+			Object.Destroy(earlier);
+		var popUpManager = (PopUpManager)new GameObject("PopUpManager").AddComponent(typeof(PopUpManager));
+		message = popUpManager.message = (SpriteText)new GameObject("Message").AddComponent(typeof(SpriteText));
+
+		GameCenter.instance = null;
+		gameCenter = (GameCenter)new GameObject("GameCenter").AddComponent(typeof(GameCenter));
+		gameCenter.achievementPopUp = new GameObject("AchievementPopUp").transform;
+		gameCenter.achievementPopUp.position = new Vector3(0, 300, 0);
+		gameCenter.achievTitle = (SpriteText)new GameObject("AchievementTitle").AddComponent(typeof(SpriteText));
+		Strings.LoadLanguage();
+	}
+
+	[Fact]
+	public void CompleteAchievementShowsThePopUpOnceAndIncompleteDoesNot()
+	{
+		gameCenter.CheckAchievement(new GameCenterAchievementData("lh_towers_1", "towers", 3, 4, "Builder", false));
+		gameCenter.SaveCompleteAchievement("lh_towers_1");
+		Assert.Null(gameCenter.achievTitle.Text);
+
+		gameCenter.CheckAchievement(new GameCenterAchievementData("lh_towers_1", "towers", 4, 4, "Builder", false));
+		gameCenter.SaveCompleteAchievement("lh_towers_1");
+		Assert.Equal((Strings.ACHIEVEMENT + "Builder").ToUpper(), gameCenter.achievTitle.Text);
+		Assert.Equal(300, gameCenter.achievementPopUp.position.y);
+		Assert.Throws<KeyNotFoundException>(() => gameCenter.SaveCompleteAchievement("lh_towers_1"));
+	}
+
+	[Fact]
+	public void SignInPromptIsShownOnceWhenFlagged()
+	{
+		Profile.instance.Save(SaveKey.GAMECENTER_ASK_LOGIN, 0, true);
+		gameCenter.SetAuthentication(true);
+		Assert.Null(message.Text);
+
+		Profile.instance.Save(SaveKey.GAMECENTER_ASK_LOGIN, 1, true);
+		gameCenter.SetAuthentication(true);
+		Assert.Equal(Strings.GAMECENTER_ASK_LOGIN, message.Text);
+		Assert.Equal(0, Profile.instance.RestoreInt(SaveKey.GAMECENTER_ASK_LOGIN));
+	}
+
+	[Fact]
+	public void LaterGameCenterDestroysItsOwnObject()
+	{
+		new GameObject("SecondGameCenter").AddComponent(typeof(GameCenter));
+
+		Assert.Null(GameObject.Find("SecondGameCenter"));
+		Assert.Same(gameCenter, GameCenter.instance);
+	}
+}
