@@ -1309,7 +1309,7 @@ public class StringsDE : Strings {
 						),
 						new ItemStrings(Strings.ITEM_SYMBOL_OF_LIFE_NAME, 
 						 				Strings.SKILL_EFFECT_DURATION + ": 5s\n"+Strings.SKILL_EFFECT_AREA + ": "+Strings.SKILL_EFFECT_CIRCLE+", 6\n"+Strings.SKILL_EFFECT_HP_CURRENT + ": +10 "+Strings.SKILL_EFFECT_PER_SECOND + " "+Strings.SKILL_EFFECT_ALL_ALLIES,
-						 				Strings.ITEM_SYMBOL_OF_LIFE_NAME,
+						 				Strings.ITEM_SYMBOL_OF_LIFE_DESCRIPTION,
 						 				new SkillStatsStrings[] {new SkillStatsStrings(Strings.SKILL_EFFECT_DURATION, new string[] {"5s"}),
 										 						 new SkillStatsStrings(Strings.SKILL_EFFECT_HPS, new string[] {"10"})}
 						),

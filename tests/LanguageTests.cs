@@ -27,7 +27,11 @@ public class LanguageTests
 			Assert.All(hero.skills, skill => Assert.All(new[] { skill.name, skill.description }, Assert.NotNull));
 		}
 		Assert.All(Strings.MAP_DESCRIPTIONS, map => Assert.All(new[] { map.name, map.description }, Assert.NotNull));
-		Assert.All(Strings.ITEM_DESCRIPTION, item => Assert.All(new[] { item.name, item.description }, Assert.NotNull));
+		Assert.All(Strings.ITEM_DESCRIPTION, item =>
+		{
+			Assert.All(new[] { item.name, item.description }, Assert.NotNull);
+			Assert.NotEqual(item.name, item.description);
+		});
 		Assert.All(Strings.EQUIPMENT_DESCRIPTION, equipment => Assert.All(new[] { equipment.name, equipment.description }, Assert.NotNull));
 	}
 }
