@@ -52,11 +52,22 @@ public class GameCenterTests
 	}
 
 	[Fact]
-	public void LaterGameCenterDestroysItsOwnObject()
+	public void LaterCopiesDestroyTheirOwnObjects()
 	{
 		new GameObject("SecondGameCenter").AddComponent(typeof(GameCenter));
 
 		Assert.Null(GameObject.Find("SecondGameCenter"));
 		Assert.Same(gameCenter, GameCenter.instance);
+
+		DateTimeBinding.instance = null;
+		var first = new GameObject("DateTimeBinding");
+		var second = new GameObject("SecondDateTimeBinding");
+		foreach (GameObject go in new[] { first, second })
+		{
+			go.AddComponent(typeof(DateTimeBinding));
+			go.SendMessage("Start");
+		}
+		Assert.Same(first, GameObject.Find("DateTimeBinding"));
+		Assert.Null(GameObject.Find("SecondDateTimeBinding"));
 	}
 }
