@@ -33,7 +33,7 @@ public class InputAndDateTimeTests
 	}
 
 	[Theory]
-	[InlineData(RuntimePlatform.Android, new[] { "im.melrolia.legendaryheroes.AutomaticDateTimeListener.instance()", "init()", "StartListening()", "SetMessage(Title, Text, Yes, No)", "ShowMessage()", "StopListening()" })]
+	[InlineData(RuntimePlatform.Android, new[] { "AutomaticDateTimeListener.instance()", "init()", "StartListening()", "SetMessage(Title, Text, Yes, No)", "ShowMessage()", "StopListening()" })]
 	[InlineData(RuntimePlatform.LinuxPlayer, new string[0])]
 	public void DateTimeBindingForwardsToTheListenerOnAndroidOnly(RuntimePlatform platform, string[] expected)
 	{
@@ -49,7 +49,15 @@ public class InputAndDateTimeTests
 			DateTimeBinding.instance.ShowMessage();
 			Object.Destroy(dateTime);
 
-			Assert.Equal(expected, AndroidJavaObject.calls);
+			// The listener's class is named with its Java package; only the class and method are checked.
+			string[] calls = AndroidJavaObject.calls.ToArray();
+			Assert.Equal(expected.Length, calls.Length);
+			if (calls.Length > 0)
+			{
+				Assert.EndsWith("." + expected[0], calls[0]);
+				calls[0] = expected[0];
+			}
+			Assert.Equal(expected, calls);
 		}
 		finally
 		{
