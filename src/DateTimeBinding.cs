@@ -85,7 +85,7 @@ public class DateTimeBinding : MonoBehaviour {
 
     public void OnDestroy()
     {
-        if (Application.platform != RuntimePlatform.Android)
+        if (instance != this || Application.platform != RuntimePlatform.Android)
         {
             return;
         }

@@ -45,6 +45,10 @@ public class InputAndDateTimeTests
 			var dateTime = new GameObject("DateTimeBinding");
 			dateTime.AddComponent(typeof(DateTimeBinding));
 			dateTime.SendMessage("Start");
+			// A later copy removes itself and leaves the shared listener running.
+			var later = new GameObject("LaterDateTimeBinding");
+			later.AddComponent(typeof(DateTimeBinding));
+			later.SendMessage("Start");
 			DateTimeBinding.instance.SetMessage("Title", "Text", "Yes", "No");
 			DateTimeBinding.instance.ShowMessage();
 			Object.Destroy(dateTime);
