@@ -27,15 +27,15 @@ public class GameCenterTests
 	[Fact]
 	public void CompleteAchievementShowsThePopUpOnceAndIncompleteDoesNot()
 	{
-		gameCenter.CheckAchievement(new GameCenterAchievementData("lh_towers_1", "towers", 3, 4, "Builder", false));
-		gameCenter.SaveCompleteAchievement("lh_towers_1");
+		gameCenter.CheckAchievement(new GameCenterAchievementData(Constants.ACHIEVEMENT_TOWERS_1, "towers", 3, 4, "Builder", false));
+		gameCenter.SaveCompleteAchievement(Constants.ACHIEVEMENT_TOWERS_1);
 		Assert.Null(gameCenter.achievTitle.Text);
 
-		gameCenter.CheckAchievement(new GameCenterAchievementData("lh_towers_1", "towers", 4, 4, "Builder", false));
-		gameCenter.SaveCompleteAchievement("lh_towers_1");
+		gameCenter.CheckAchievement(new GameCenterAchievementData(Constants.ACHIEVEMENT_TOWERS_1, "towers", 4, 4, "Builder", false));
+		gameCenter.SaveCompleteAchievement(Constants.ACHIEVEMENT_TOWERS_1);
 		Assert.Equal((Strings.ACHIEVEMENT + "Builder").ToUpper(), gameCenter.achievTitle.Text);
 		Assert.Equal(300, gameCenter.achievementPopUp.position.y);
-		Assert.Throws<KeyNotFoundException>(() => gameCenter.SaveCompleteAchievement("lh_towers_1"));
+		Assert.Throws<KeyNotFoundException>(() => gameCenter.SaveCompleteAchievement(Constants.ACHIEVEMENT_TOWERS_1));
 	}
 
 	[Fact]
