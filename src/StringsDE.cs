@@ -1253,13 +1253,13 @@ public class StringsDE : Strings {
 						 				Strings.SKILL_EFFECT_DURATION + ": 80s\n"+Strings.SKILL_EFFECT_MOVEMENT + ": +35 "+Strings.SKILL_EFFECT_USER,
 						 				Strings.ITEM_SUPERIOR_BOOTS_DESCRIPTION,
 						 				new SkillStatsStrings[] {new SkillStatsStrings(Strings.SKILL_EFFECT_DURATION, new string[] {"80s"}),
-										 						 new SkillStatsStrings(Strings.SKILL_EFFECT_ATTACK, new string[] {"35"})}
+										 						 new SkillStatsStrings(Strings.SKILL_EFFECT_MOVEMENT, new string[] {"35"})}
 						),
 						new ItemStrings(Strings.ITEM_PERFECT_BOOTS_NAME, 
 						 				Strings.SKILL_EFFECT_DURATION + ": 80s\n"+Strings.SKILL_EFFECT_MOVEMENT + ": +50 "+Strings.SKILL_EFFECT_USER,
 						 				Strings.ITEM_PERFECT_BOOTS_DESCRIPTION,
 						 				new SkillStatsStrings[] {new SkillStatsStrings(Strings.SKILL_EFFECT_DURATION, new string[] {"80s"}),
-						                                         new SkillStatsStrings(Strings.SKILL_EFFECT_ATTACK, new string[] {"50"})}
+						                                         new SkillStatsStrings(Strings.SKILL_EFFECT_MOVEMENT, new string[] {"50"})}
 						),
 						new ItemStrings(Strings.ITEM_MINOR_FOCUS_POTION_NAME,
 						 				Strings.SKILL_EFFECT_DURATION + ": 45s\n"+Strings.SKILL_EFFECT_SKILL_COOLDOWNS + ": +30",
@@ -1544,7 +1544,7 @@ public class StringsDE : Strings {
 							new SkillStatsStrings[] {new SkillStatsStrings(Strings.SKILL_EFFECT_MOVEMENT, new string[] {"10","30","55","82"}),
 													 new SkillStatsStrings(Strings.SKILL_EFFECT_SKILL_COOLDOWNS, new string[] {"10","25","40","57"})}
 						),
-						new EquipmentStrings(Strings.EQUIPMENT_MANY_POINTED_CHARM_DESCRIPTION,
+						new EquipmentStrings(Strings.EQUIPMENT_MANY_POINTED_CHARM_NAME,
 							Strings.EQUIPMENT_MANY_POINTED_CHARM_DESCRIPTION,
 							new SkillStatsStrings[] {new SkillStatsStrings(Strings.SKILL_EFFECT_SKILL_COOLDOWNS, new string[] {"13","30","50","66"}),
 													 new SkillStatsStrings(Strings.SKILL_EFFECT_HP, new string[] {"0","15","20","35"}),

@@ -1513,7 +1513,7 @@ public class StringsJP : Strings
 								ITEM_SUPERIOR_BOOTS_DESCRIPTION,
 								new SkillStatsStrings[]{
 								 new SkillStatsStrings(SKILL_EFFECT_DURATION, new string[]{"80s"}),
-								 new SkillStatsStrings(SKILL_EFFECT_ATTACK, new string[]{"35"})
+								 new SkillStatsStrings(SKILL_EFFECT_MOVEMENT, new string[]{"35"})
 								}
 							),
 				new ItemStrings(ITEM_PERFECT_BOOTS_NAME,
@@ -1521,7 +1521,7 @@ public class StringsJP : Strings
 								ITEM_PERFECT_BOOTS_DESCRIPTION,
 								new SkillStatsStrings[]{
 								 new SkillStatsStrings(SKILL_EFFECT_DURATION, new string[]{"80s"}),
-								 new SkillStatsStrings(SKILL_EFFECT_ATTACK, new string[]{"50"})
+								 new SkillStatsStrings(SKILL_EFFECT_MOVEMENT, new string[]{"50"})
 								}
 							),
 				new ItemStrings(ITEM_MINOR_FOCUS_POTION_NAME,
@@ -1874,7 +1874,7 @@ public class StringsJP : Strings
 											new SkillStatsStrings(SKILL_EFFECT_SKILL_COOLDOWNS, new string[]{"10", "25", "40", "57"})}
 			),
 			
-			new EquipmentStrings(EQUIPMENT_MANY_POINTED_CHARM_DESCRIPTION, EQUIPMENT_MANY_POINTED_CHARM_DESCRIPTION,
+			new EquipmentStrings(EQUIPMENT_MANY_POINTED_CHARM_NAME, EQUIPMENT_MANY_POINTED_CHARM_DESCRIPTION,
 					new SkillStatsStrings[]{ new SkillStatsStrings(SKILL_EFFECT_SKILL_COOLDOWNS, new string[]{"13", "30", "50", "66"}),
 										new SkillStatsStrings(SKILL_EFFECT_HP, new string[]{"0", "15", "20", "35"}),
 										new SkillStatsStrings(SKILL_EFFECT_MOVEMENT, new string[]{"0", "0", "15", "20"}),

@@ -1712,7 +1712,7 @@ public class StringsKR : Strings
 						new string[]{"80s"}
 					),
 					new SkillStatsStrings(
-						SKILL_EFFECT_ATTACK,
+						SKILL_EFFECT_MOVEMENT,
 						new string[]{
 							"35",
 						}
@@ -1732,7 +1732,7 @@ public class StringsKR : Strings
 						new string[]{"80s"}
 					),
 					new SkillStatsStrings(
-						SKILL_EFFECT_ATTACK,
+						SKILL_EFFECT_MOVEMENT,
 						new string[]{
 							"50"
 						}
@@ -2717,7 +2717,7 @@ public class StringsKR : Strings
 				}
 			),
 			new EquipmentStrings(
-				EQUIPMENT_MANY_POINTED_CHARM_DESCRIPTION,
+				EQUIPMENT_MANY_POINTED_CHARM_NAME,
 				EQUIPMENT_MANY_POINTED_CHARM_DESCRIPTION,
 				new SkillStatsStrings[]{
 					new SkillStatsStrings(

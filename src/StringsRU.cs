@@ -1190,14 +1190,14 @@ public class StringsRU : Strings
 					"Хорошая обувь ускорит перемещение! Дает+35 перемещению", 
 					new SkillStatsStrings[] {
 					new SkillStatsStrings(	Strings.SKILL_EFFECT_DURATION, 	new string[] {"80s"}),
-					new SkillStatsStrings(	Strings.SKILL_EFFECT_ATTACK, 				new string[] {"35"})}),
+					new SkillStatsStrings(	Strings.SKILL_EFFECT_MOVEMENT, 				new string[] {"35"})}),
 					
 				new ItemStrings(	"Совершенные ботинки", 
 					"Длительность: 80s\nПеремещение: +50 использующему", 
 					"Хорошая обувь ускорит перемещение! Дает +50 перемещению", 
 					new SkillStatsStrings[] {
 					new SkillStatsStrings(	Strings.SKILL_EFFECT_DURATION, 	new string[] {"80s"}),
-					new SkillStatsStrings(	Strings.SKILL_EFFECT_ATTACK, 				new string[] {"50"})}),
+					new SkillStatsStrings(	Strings.SKILL_EFFECT_MOVEMENT, 				new string[] {"50"})}),
 				
 				//SKILL COOLDOWN POTION
 				new ItemStrings(	"Мал. зелье фокусировки", 

@@ -1,3 +1,4 @@
+using System.Linq;
 using Xunit;
 
 // Strings, GameCenter and the stand-in engine are static state shared by every test.
@@ -32,6 +33,14 @@ public class LanguageTests
 			Assert.All(new[] { item.name, item.description }, Assert.NotNull);
 			Assert.NotEqual(item.name, item.description);
 		});
-		Assert.All(Strings.EQUIPMENT_DESCRIPTION, equipment => Assert.All(new[] { equipment.name, equipment.description }, Assert.NotNull));
+		// A one-level item's attack and movement rows name a stat that its stats line gives.
+		Assert.All(Strings.ITEM_DESCRIPTION.Where(item => item.stats != null), item =>
+			Assert.All(item.skillStats.Where(row => row.effect == Strings.SKILL_EFFECT_ATTACK || row.effect == Strings.SKILL_EFFECT_MOVEMENT),
+				row => Assert.Contains(row.effect, item.stats)));
+		Assert.All(Strings.EQUIPMENT_DESCRIPTION, equipment =>
+		{
+			Assert.All(new[] { equipment.name, equipment.description }, Assert.NotNull);
+			Assert.NotEqual(equipment.name, equipment.description);
+		});
 	}
 }
